@@ -1,0 +1,11 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class play : MonoBehaviour
+{
+    public void PlayGame()
+    {
+        // Loads by build index, so the Build Settings order decides the scene.
+        SceneManager.LoadScene(1);
+    }
+}
