@@ -315,7 +315,7 @@ public class GameManager : MonoBehaviour
 
         MessageBox.GetComponent<TextFader>().DisplayMessage(this.playerNames[this.presentPlayer] + "'s Turn");
         this.camera.GetComponent<CameraMovement>().pieceToFollow = Players[presentPlayer].transform;
-        this.topviewcamera.GetComponent<Topview>().player = Players[presentPlayer].transform;
+        this.topviewcamera.GetComponent<FollowTarget>().target = Players[presentPlayer].transform;
         // The dice coroutine sets old_position and current_position. The subscription countdown
         // below reads both values, so it must run after the coroutine finishes.
         yield return StartCoroutine(sc.OnButtonClick());
@@ -590,6 +590,7 @@ public class GameManager : MonoBehaviour
         // players is set again from playerNames because SetPlayerNames may have replaced the list
         // after Start ran.
         players = playerNames.Count;
+        activePlayers = players;
         // Players must exist before the tables are built, because Update fills every table row
         // from Players[i] as soon as Table has children.
         yield return StartCoroutine(CreatePlayers());
