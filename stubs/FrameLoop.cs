@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine's player loop, for the host (example/ and tests/) to drive: it
-// registers and builds scenes, runs frames (Start, Update, coroutines, then a pending scene load)
+// registers and builds scenes, runs frames (Start, Update, coroutines, then a pending scene load,
+// whose scripts start at once)
 // and holds keys. It is not the real engine.
 using System;
 using System.Collections;
@@ -49,14 +50,7 @@ namespace UnityEngine
             Time.frameCount++;
             Time.deltaTime = FrameTime;
             Time.time += FrameTime;
-            foreach (Component component in Active().Where(c => !c.started))
-            {
-                if (component.gameObject.activeInHierarchy && !component.started)
-                {
-                    component.started = true;
-                    Call(component, "Start");
-                }
-            }
+            StartNew();
             foreach (Component component in Active().Where(c => c.started))
             {
                 if (component.gameObject.activeInHierarchy)
@@ -84,6 +78,22 @@ namespace UnityEngine
                 GameObject.all.Clear();
                 coroutines.Clear();
                 scene.build();
+                StartNew();
+            }
+        }
+
+        /// <summary>
+        /// Start for the components not yet started; a new scene's start before its first frame.
+        /// </summary>
+        static void StartNew()
+        {
+            foreach (Component component in Active().Where(c => !c.started))
+            {
+                if (component.gameObject.activeInHierarchy && !component.started)
+                {
+                    component.started = true;
+                    Call(component, "Start");
+                }
             }
         }
 

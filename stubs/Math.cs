@@ -135,7 +135,7 @@ namespace UnityEngine
                 float m12 = 2f * (y * z - w * x), m02 = 2f * (x * z + w * y), m22 = 1f - 2f * (x * x + y * y);
                 float m10 = 2f * (x * y + w * z), m11 = 1f - 2f * (x * x + z * z);
                 float m20 = 2f * (x * z - w * y), m00 = 1f - 2f * (y * y + z * z);
-                float pitch = MathF.Asin(Mathf.Clamp(-m12, -1f, 1f)), yaw, roll;
+                float pitch = MathF.Atan2(-m12, MathF.Sqrt(m02 * m02 + m22 * m22)), yaw, roll;
                 if (MathF.Abs(m12) < 0.99999f)
                 {
                     yaw = MathF.Atan2(m02, m22);

@@ -220,12 +220,13 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// This object first, then its active children, depth first.
+        /// This object first, then its children that are active themselves, depth first (an
+        /// inactive parent panel does not hide its buttons' labels).
         /// </summary>
         public T GetComponentInChildren<T>()
         {
             T found = GetComponent<T>();
-            foreach (Transform child in transform.children.Where(c => c.gameObject.activeInHierarchy))
+            foreach (Transform child in transform.children.Where(c => c.gameObject.activeSelf))
             {
                 if (found != null)
                 {
