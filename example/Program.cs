@@ -53,20 +53,17 @@ public static class Commands
         string command = words[0], name = words.Length > 1 ? words[1] : "";
         if (command == "show")
         {
-            Show(name, output);
+            Show(line.Trim().Substring(4).Trim(), output);
             return;
         }
-        if (command == "wait" || command == "key")
+        bool timed = float.TryParse(words.Last(), NumberStyles.Float, CultureInfo.InvariantCulture, out float seconds);
+        if (command == "wait" && timed)
         {
-            float seconds = float.Parse(words.Last(), CultureInfo.InvariantCulture);
-            if (command == "key")
-            {
-                Hold(Enum.Parse<KeyCode>(name), seconds);
-            }
-            else
-            {
-                FrameLoop.Run(seconds);
-            }
+            FrameLoop.Run(seconds);
+        }
+        else if (command == "key" && timed && Enum.TryParse(name, out KeyCode key))
+        {
+            Hold(key, seconds);
         }
         else if (!new[] { "click", "enter", "leave", "type", "pick" }.Contains(command) || words.Length < 2)
         {

@@ -34,6 +34,25 @@ static class Host
         FrameLoop.RunFrame();
     }
 
+    /// <summary>
+    /// Whether the application quits while play runs.
+    /// </summary>
+    public static bool Quits(System.Action play)
+    {
+        bool quit = false;
+        System.Action onQuit = () => quit = true;
+        Application.quitting += onQuit;
+        try
+        {
+            play();
+        }
+        finally
+        {
+            Application.quitting -= onQuit;
+        }
+        return quit;
+    }
+
     public static T Find<T>(string name) => GameObject.Find(name).GetComponent<T>();
 
     public static string Text(string name) => Find<TextMeshProUGUI>(name).text;

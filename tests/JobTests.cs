@@ -1,4 +1,3 @@
-using System;
 using System.Linq;
 using System.Reflection;
 using TMPro;
@@ -28,19 +27,8 @@ public class JobTests
     [Fact]
     public void ExitQuitsTheApplication()
     {
-        bool quit = false;
-        Action onQuit = () => quit = true;
-        Application.quitting += onQuit;
-        try
-        {
-            Host.Load("Menu");
-            Host.Do("click Exit");
-            Assert.True(quit);
-        }
-        finally
-        {
-            Application.quitting -= onQuit;
-        }
+        Host.Load("Menu");
+        Assert.True(Host.Quits(() => Host.Do("click Exit")));
     }
 
     [Fact]
@@ -231,24 +219,13 @@ public class JobTests
     [Fact]
     public void ALastBankruptcyEndsTheGame()
     {
-        bool quit = false;
-        Action onQuit = () => quit = true;
-        Application.quitting += onQuit;
-        try
-        {
-            Game game = Host.NewGame("Ann", "Bob");
-            NewBehaviourScript ann = game.Players[0];
-            ann.networth = 400f;
-            game.Land(5);
-            Host.Do("click Buy");
-            Assert.True(ann.isBankrupt);
-            Assert.False(ann.gameObject.activeSelf);
-            Assert.True(quit);
-        }
-        finally
-        {
-            Application.quitting -= onQuit;
-        }
+        Game game = Host.NewGame("Ann", "Bob");
+        NewBehaviourScript ann = game.Players[0];
+        ann.networth = 400f;
+        game.Land(5);
+        Assert.True(Host.Quits(() => Host.Do("click Buy")));
+        Assert.True(ann.isBankrupt);
+        Assert.False(ann.gameObject.activeSelf);
     }
 
     [Fact]
