@@ -71,11 +71,7 @@ namespace UnityEngine
         }
     }
 
-    public class Texture : Object
-    {
-    }
-
-    public class RenderTexture : Texture
+    public class RenderTexture : Object
     {
         public RenderTexture(int width, int height, int depth)
         {
@@ -88,7 +84,6 @@ namespace UnityEngine
     /// </summary>
     public class Sprite : Object
     {
-        public override string ToString() => name;
     }
 
     public class SpriteRenderer : Component
