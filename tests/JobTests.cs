@@ -228,23 +228,18 @@ public class JobTests
         Assert.False(ann.gameObject.activeSelf);
     }
 
-    [Fact]
-    public void SellAndSubscriptionDialogsOpenAndClose()
+    [Theory]
+    [InlineData("ShowAssets", "SellDialog", "HideAssets")]
+    [InlineData("ShowSubs", "STable", "HideSubs")]
+    public void SellAndSubscriptionDialogsOpenAndClose(string show, string dialog, string hide)
     {
         Host.NewGame("Ann", "Bob");
-        Host.Do("click ShowAssets");
-        Assert.NotNull(GameObject.Find("SellDialog"));
-        Assert.Null(GameObject.Find("ShowAssets"));
-        Host.Do("click HideAssets");
-        Assert.Null(GameObject.Find("SellDialog"));
-        Assert.NotNull(GameObject.Find("ShowAssets"));
-
-        Host.Do("click ShowSubs");
-        Assert.NotNull(GameObject.Find("STable"));
-        Assert.Null(GameObject.Find("ShowSubs"));
-        Host.Do("click HideSubs");
-        Assert.Null(GameObject.Find("STable"));
-        Assert.NotNull(GameObject.Find("ShowSubs"));
+        Host.Do($"click {show}");
+        Assert.NotNull(GameObject.Find(dialog));
+        Assert.Null(GameObject.Find(show));
+        Host.Do($"click {hide}");
+        Assert.Null(GameObject.Find(dialog));
+        Assert.NotNull(GameObject.Find(show));
     }
 
     [Fact]
