@@ -45,11 +45,16 @@ public class RuleTests
         }
     }
 
-    static (Game, NewBehaviourScript, NewBehaviourScript) Choose(int space, int code, bool left, int owner = -1)
+    /// <summary>
+    /// Ann, first of three players, stands on space, setUp runs, then she makes the left or right
+    /// choice for code.
+    /// </summary>
+    static Game Choose(int space, int code, bool left = true, int owner = -1, System.Action<Game> setUp = null)
     {
         Game game = Host.NewGame("Ann", "Bob", "Cy");
         game.Sites[space].owner = owner;
         game.Current.current_position = space;
+        setUp?.Invoke(game);
         bool clicked = false;
         if (left)
         {
@@ -60,15 +65,7 @@ public class RuleTests
             game.Manager.OnNewSellButtonClick(code, ref clicked);
         }
         Assert.True(clicked);
-        return (game, game.Players[0], game.Players[1]);
-    }
-
-    static NewBehaviourScript Prepared(int space, System.Action<Game> setUp)
-    {
-        Game game = Host.NewGame("Ann", "Bob", "Cy");
-        game.Current.current_position = space;
-        setUp(game);
-        return game.Current;
+        return game;
     }
 
     [Theory]
@@ -78,14 +75,15 @@ public class RuleTests
     [InlineData(5, 11, -500f)]
     public void FlatAmountsChangeBalanceAndNetworth(int space, int code, float change)
     {
-        (_, NewBehaviourScript ann, _) = Choose(space, code, true);
+        NewBehaviourScript ann = Choose(space, code).Players[0];
         Assert.Equal((30000f + change, 30000f + change), (ann.balance, ann.networth));
     }
 
     [Fact]
     public void UpgradingChargesAndRaisesTheRentTwice()
     {
-        (Game game, NewBehaviourScript ann, _) = Choose(1, 1, true, owner: 0);
+        Game game = Choose(1, 1, owner: 0);
+        NewBehaviourScript ann = game.Players[0];
         Assert.Equal((22875f, 22875f, 1f), (ann.balance, ann.networth, game.Sites[1].no_of_upgrades));
         Assert.Equal(2850f * 1.87f * 1.87f, game.Sites[1].updated_rent, 0.01f);
     }
@@ -93,45 +91,31 @@ public class RuleTests
     [Fact]
     public void SubscribingPaysTheOwnerUnlessExempt()
     {
-        (Game game, NewBehaviourScript ann, NewBehaviourScript bob) = Choose(1, 2, true, owner: 1);
+        Game game = Choose(1, 2, owner: 1);
+        NewBehaviourScript ann = game.Players[0], bob = game.Players[1];
         Assert.Equal((27150f, 27150f, 32850f, 32850f), (ann.balance, ann.networth, bob.balance, bob.networth));
         Assert.Equal(new Dictionary<int, int> { [1] = 2 }, ann.subscribed_list);
 
-        NewBehaviourScript exempt = Prepared(1, g =>
-        {
-            g.Sites[1].owner = 1;
-            g.Current.renwal_exempt = 1;
-            bool clicked = false;
-            g.Manager.OnNewBuyButtonClick(2, ref clicked);
-        });
+        NewBehaviourScript exempt = Choose(1, 2, owner: 1, setUp: g => g.Current.renwal_exempt = 1).Players[0];
         Assert.Equal((30000f, 0, 0), (exempt.balance, exempt.renwal_exempt, exempt.subscribed_list.Count));
     }
 
     [Fact]
     public void ExtendingAddsTwoTurnsAndChargesOnlyThePlayer()
     {
-        NewBehaviourScript bob = null;
-        NewBehaviourScript ann = Prepared(1, g =>
-        {
-            g.Sites[1].owner = 1;
-            bob = g.Players[1];
-            g.Current.subscribed_list[1] = 1;
-            bool clicked = false;
-            g.Manager.OnNewBuyButtonClick(3, ref clicked);
-        });
-        Assert.Equal((27150f, 3, 30000f), (ann.balance, ann.subscribed_list[1], bob.balance));
+        Game game = Choose(1, 3, owner: 1, setUp: g => g.Current.subscribed_list[1] = 1);
+        NewBehaviourScript ann = game.Players[0];
+        Assert.Equal((27150f, 3, 30000f), (ann.balance, ann.subscribed_list[1], game.Players[1].balance));
     }
 
     [Fact]
     public void RenewingPaysHalfOfEachSubscriptionAndExtendsIt()
     {
-        NewBehaviourScript ann = Prepared(20, g =>
+        NewBehaviourScript ann = Choose(20, 8, setUp: g =>
         {
             g.Current.subscribed_list[1] = 1;
             g.Current.subscribed_list[3] = 2;
-            bool clicked = false;
-            g.Manager.OnNewBuyButtonClick(8, ref clicked);
-        });
+        }).Players[0];
         Assert.Equal((30000f - 1425f - 1200f, 30000f), (ann.balance, ann.networth));
         Assert.Equal(new Dictionary<int, int> { [1] = 3, [3] = 4 }, ann.subscribed_list);
     }
@@ -139,15 +123,8 @@ public class RuleTests
     [Fact]
     public void TheAuditCollectsFromEveryOtherPlayerStillInTheGame()
     {
-        Game game = null;
-        NewBehaviourScript ann = Prepared(30, g =>
-        {
-            game = g;
-            g.Players[2].isBankrupt = true;
-            bool clicked = false;
-            g.Manager.OnNewBuyButtonClick(9, ref clicked);
-        });
-        Assert.Equal((30500f, 30000f), (ann.balance, ann.networth));
+        Game game = Choose(30, 9, setUp: g => g.Players[2].isBankrupt = true);
+        Assert.Equal((30500f, 30000f), (game.Players[0].balance, game.Players[0].networth));
         Assert.Equal((29500f, 29500f, 30000f), (game.Players[1].balance, game.Players[1].networth, game.Players[2].balance));
     }
 
@@ -160,20 +137,19 @@ public class RuleTests
     [InlineData(2, 0, 30000f, 2, 0)]
     public void ComplianceFinesRepeatedViolations(int violations, int protection, float balance, int violationsAfter, int protectionAfter)
     {
-        NewBehaviourScript ann = Prepared(18, g =>
+        NewBehaviourScript ann = Choose(18, 12, setUp: g =>
         {
             g.Current.viloation = violations;
             g.Current.protection = protection;
-            bool clicked = false;
-            g.Manager.OnNewBuyButtonClick(12, ref clicked);
-        });
+        }).Players[0];
         Assert.Equal((balance, balance, violationsAfter, protectionAfter), (ann.balance, ann.networth, ann.viloation, ann.protection));
     }
 
     [Fact]
     public void AFinePaysTheOwnerAndCountsAViolation()
     {
-        (_, NewBehaviourScript ann, NewBehaviourScript bob) = Choose(1, 2, false, owner: 1);
+        Game game = Choose(1, 2, left: false, owner: 1);
+        NewBehaviourScript ann = game.Players[0], bob = game.Players[1];
         Assert.Equal((28100f, 28100f, 31900f, 31900f, 1), (ann.balance, ann.networth, bob.balance, bob.networth, ann.viloation));
     }
 
