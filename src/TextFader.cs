@@ -22,7 +22,7 @@ public class TextFader : MonoBehaviour
         // Stopping the running sequence restarts the timing for the new message.
         if (currentCoroutine != null)
         {
-            StopCoroutine(currentCoroutine);
+            StopAllCoroutines();
         }
         messageText.text = newMessage;
         currentCoroutine = StartCoroutine(DisplayAndFadeOut());

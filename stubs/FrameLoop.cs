@@ -167,6 +167,8 @@ namespace UnityEngine
             return coroutine;
         }
 
+        internal static void StopCoroutines(MonoBehaviour owner) => coroutines.Where(c => c.owner == owner).ToList().ForEach(c => c.done = true);
+
         /// <summary>
         /// null waits a frame, WaitForSeconds that much game time, WaitUntil for its predicate;
         /// a Coroutine resumes its waiter when it ends.

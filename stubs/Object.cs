@@ -312,13 +312,10 @@ namespace UnityEngine
         /// </summary>
         public Coroutine StartCoroutine(IEnumerator routine) => FrameLoop.StartCoroutine(this, routine);
 
-        public void StopCoroutine(Coroutine routine)
-        {
-            if (routine != null)
-            {
-                routine.done = true;
-            }
-        }
+        /// <summary>
+        /// Ends every coroutine this script started, also those that another of them started.
+        /// </summary>
+        public void StopAllCoroutines() => FrameLoop.StopCoroutines(this);
     }
 
     public class YieldInstruction

@@ -312,6 +312,17 @@ public class JobTests
         Assert.InRange(message.color.a, 0.3f, 0.7f);
         Host.Do("wait 0.6");
         Assert.Equal(0f, message.color.a);
+
+        // "Move 3!!" comes while the turn message fades; the old fade must not blank it.
+        Host.NewGame("Ann", "Bob");
+        message = Host.Find<TextMeshProUGUI>("MessageBox");
+        Random.InitState(0);
+        Host.Do("click Roll", "wait 2.1");
+        Assert.Equal(("Move 3!!", 1f), (message.text, message.color.a));
+        Host.Do("wait 0.8");
+        Assert.Equal(1f, message.color.a);
+        Host.Do("wait 1.2");
+        Assert.Equal(("Move 3!!", 0f), (message.text, message.color.a));
     }
 
     [Fact]
