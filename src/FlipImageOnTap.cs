@@ -52,7 +52,7 @@ public class FlipImageOnTap : MonoBehaviour, IPointerClickHandler
         image.transform.rotation = endRotation;
 
         // 翻转图片前后状态
-        isFront = !isFront;
+        isFront = image.sprite != front;
         // The sprite swaps only after the full 180 degrees, then rotation resets to identity so
         // the new face shows upright.
         image.sprite = isFront ? front : back;

@@ -338,6 +338,12 @@ public class JobTests
         Host.Do("wait 0.4");
         Assert.Equal("Card 1 back", card.sprite.name);
         Assert.Equal(Vector3.zero, card.transform.eulerAngles);
+
+        // The next card shown starts on its front; one click still turns it to its back.
+        game.Land(3);
+        Assert.Equal("Card 3", card.sprite.name);
+        Host.Do("click Card", "wait 0.6");
+        Assert.Equal("Card 3 back", card.sprite.name);
     }
 
     [Fact]
