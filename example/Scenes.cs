@@ -119,7 +119,6 @@ public static class Scenes
         topCamera.GetComponent<FollowTarget>().offset = new Vector3(0f, 6f, 0f);
 
         GameManager game = Make("GameManager", null, typeof(GameManager)).GetComponent<GameManager>();
-        game.boardSize = 9;
         game.spaceSize = 0.8f;
         game.mainCamera = mainCamera.GetComponent<Camera>();
         game.topViewCamera = topCamera.GetComponent<Camera>();

@@ -6,7 +6,7 @@ using UnityEngine.UI;
 public class GameManager : MonoBehaviour
 {
     public float spaceSize = 0.8f;
-    public int boardSize = 10;
+    public int boardSize = 9;
     public Camera mainCamera;
     public Camera topViewCamera;
     private Rect mainCameraRect;
@@ -537,7 +537,7 @@ public class GameManager : MonoBehaviour
     }
 
     /// <summary>
-    /// Builds the board in list order: each side adds its corner first, then ten spaces, so
+    /// Builds the board in list order: each side adds its corner first, then nine spaces, so
     /// spawnedSpaces ends with 40 entries and index i is board space i (0, 10, 20, 30 are corners).
     /// Later code assumes this order when it indexes spawnedSpaces, transform_list and
     /// SiteProperties by position.
