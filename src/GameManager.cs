@@ -878,12 +878,14 @@ public class GameManager : MonoBehaviour
         // the change. Each handler removes both listeners so one choice is applied only once.
         buyButton.onClick.AddListener(() => { OnNewBuyButtonClick(code,ref isClicked);});
         sellButton.onClick.AddListener(() => { OnNewSellButtonClick(code,ref isClicked);});
-        // Code 4 (Start) does not wait for a click. A late Collect press still runs its handler,
-        // because its listener stays bound.
+        // Code 4 (Start) does not wait for a click, so its listeners are removed here; left
+        // bound, they would also run on the next player's first press.
         while (!isClicked&&code!=4)
         {
             yield return null;
         }
+        buyButton.onClick.RemoveAllListeners();
+        sellButton.onClick.RemoveAllListeners();
         Debug.Log("Site typeq " + new_site.site_type);
         if (new_site.site_type == 3)
         {

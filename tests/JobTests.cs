@@ -169,6 +169,15 @@ public class JobTests
         Assert.NotNull(GameObject.Find("Roll"));
         Assert.Null(GameObject.Find("Player_Details"));
         Assert.Equal(30000, ann.balance);
+
+        // Bob lands on Start, which asks for no choice; Ann's next one then runs only her own.
+        game.Players[1].current_position = 37;
+        Random.InitState(0);
+        Host.Do("click Roll", "wait 5");
+        Assert.Equal((0, 0), (game.Players[1].current_position, game.Manager.presentPlayer));
+        Random.InitState(0);
+        Host.Do("click Roll", "wait 5", "click Buy");
+        Assert.Equal((6, 29450f), (ann.current_position, ann.balance));
     }
 
     [Fact]
