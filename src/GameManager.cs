@@ -316,10 +316,10 @@ public class GameManager : MonoBehaviour
         MessageBox.GetComponent<TextFader>().DisplayMessage(this.playerNames[this.presentPlayer] + "'s Turn");
         this.camera.GetComponent<CameraMovement>().pieceToFollow = Players[presentPlayer].transform;
         this.topviewcamera.GetComponent<FollowTarget>().target = Players[presentPlayer].transform;
+        roll_button.SetActive(false);
         // The dice coroutine sets old_position and current_position. The subscription countdown
         // below reads both values, so it must run after the coroutine finishes.
         yield return StartCoroutine(sc.OnButtonClick());
-        roll_button.SetActive(false);
 
         // Every subscribed site the piece passes strictly between its old and new spaces loses one
         // turn, and an entry is removed when its count reaches zero. For example, moving from 5 to

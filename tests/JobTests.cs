@@ -152,8 +152,14 @@ public class JobTests
     {
         Game game = Host.NewGame("Ann", "Bob");
         Random.InitState(0);
-        Host.Do("click Roll", "wait 2.1");
+        Host.Do("click Roll");
         NewBehaviourScript ann = game.Players[0];
+        // A second click as the die stops starts no second turn.
+        while (ann.moves == 0)
+        {
+            Host.Do("wait 0");
+        }
+        Host.Do("click Roll", "wait 0.1");
         // Seed 0 rolls a 3: Windows, a priced site.
         int roll = ann.current_position;
         Assert.Equal(3, roll);
