@@ -510,7 +510,7 @@ public class GameManager : MonoBehaviour
 
     /// <summary>
     /// Selling refunds the mortgage value, not the purchase price. It also resets upgrades and sets
-    /// updated_rent back to base_price.
+    /// updated_rent back to subscription_cost.
     /// </summary>
     void On_Sell_Button_Click(int index) {
         NewBehaviourScript playerScript = Players[presentPlayer].GetComponent<NewBehaviourScript>();
@@ -523,7 +523,7 @@ public class GameManager : MonoBehaviour
         playerScript.owned_list.Remove(site);
         site.owner = -1;
         site.no_of_upgrades = 0;
-        site.updated_rent = site.base_price;
+        site.updated_rent = site.subscription_cost;
 
         Debug.Log("SellButton pressed");
     }

@@ -204,7 +204,7 @@ public class JobTests
 
         matlab.updated_rent = 9966f;
         Host.Do("click Sell");
-        Assert.Equal((25250f, -1, 9500f, 0), (ann.balance, matlab.owner, matlab.updated_rent, ann.owned_list.Count));
+        Assert.Equal((25250f, -1, 2850f, 0), (ann.balance, matlab.owner, matlab.updated_rent, ann.owned_list.Count));
         Assert.Equal(0f, game.Manager.AssetTable.GetComponent<RectTransform>().sizeDelta.y);
         Assert.Equal(new[] { "Ann", "25250", "0" }, Row(game.Manager.Table, 0));
     }
