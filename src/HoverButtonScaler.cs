@@ -4,15 +4,15 @@ using UnityEngine.EventSystems;
 public class HoverButtonScaler : MonoBehaviour, IPointerEnterHandler, IPointerExitHandler
 {
     private Vector3 originalScale = new Vector3(0.5f, 0.5f, 1);
-    // Start is called before the first frame update
-    void Start()
+    // Awake is called before the first OnEnable
+    void Awake()
     {
         // Taken from the scene, replacing the field's default before any hover scaling.
         originalScale = transform.localScale;
     }
 
     /// <summary>
-    /// OnEnable runs before Start, so on first enable the default scale is applied.
+    /// OnEnable runs after Awake, so on first enable the scene's scale is kept.
     /// </summary>
     void OnEnable()
     {

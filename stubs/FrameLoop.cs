@@ -111,6 +111,19 @@ namespace UnityEngine
         }
 
         /// <summary>
+        /// OnEnable, with Awake before it the first time.
+        /// </summary>
+        internal static void Enable(Component component)
+        {
+            if (!component.awake)
+            {
+                component.awake = true;
+                Call(component, "Awake");
+            }
+            Call(component, "OnEnable");
+        }
+
+        /// <summary>
         /// Calls a lifecycle method found by name, private ones too. An exception is logged, as
         /// the engine does, and the frame goes on.
         /// </summary>

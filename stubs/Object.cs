@@ -81,8 +81,8 @@ namespace UnityEngine
         public bool activeInHierarchy => active && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
 
         /// <summary>
-        /// Components of an object that becomes active in the hierarchy get OnEnable, its active
-        /// children's too.
+        /// Components of an object that becomes active in the hierarchy get OnEnable (Awake before
+        /// the first), its active children's too.
         /// </summary>
         public void SetActive(bool value)
         {
@@ -98,7 +98,7 @@ namespace UnityEngine
         {
             foreach (Component c in o.components.ToList())
             {
-                FrameLoop.Call(c, "OnEnable");
+                FrameLoop.Enable(c);
             }
             foreach (Transform child in o.transform.children.ToList())
             {
@@ -133,7 +133,7 @@ namespace UnityEngine
             components.Add(component);
             if (activeInHierarchy)
             {
-                FrameLoop.Call(component, "OnEnable");
+                FrameLoop.Enable(component);
             }
             return component;
         }
@@ -200,6 +200,7 @@ namespace UnityEngine
         public override string name { get => gameObject.name; set => gameObject.name = value; }
 
         internal bool started;
+        internal bool awake;
 
         public T GetComponent<T>() => gameObject.GetComponent<T>();
 

@@ -54,6 +54,7 @@ public class JobTests
     {
         Host.Load("Menu");
         Vector3 rules = GameObject.Find("Rules").transform.localScale;
+        Assert.Equal(Vector3.one, rules);
         Host.Do("enter Rules");
         Assert.Equal(rules * 1.2f, GameObject.Find("Rules").transform.localScale);
         Host.Do("leave Rules");
