@@ -291,8 +291,6 @@ public class GameManager : MonoBehaviour
         ButtonFollowCamera sc = canvas.GetComponent<ButtonFollowCamera>();
         NewBehaviourScript script = Players[presentPlayer].GetComponent<NewBehaviourScript>();
 
-
-        ButtonFollowCamera sc1 = canvas.GetComponent<ButtonFollowCamera>();
         // A player with skipped turns only uses one of them up. The turn passes to the next player
         // who is not bankrupt, with no roll and no action.
         if (script.skipped_moves > 0)
@@ -306,9 +304,9 @@ public class GameManager : MonoBehaviour
             {
                 presentPlayer++;
                 presentPlayer %= players;
-                sc1.playerturn = presentPlayer;
+                sc.playerturn = presentPlayer;
             } while (Players[presentPlayer].GetComponent<NewBehaviourScript>().isBankrupt);
-            sc1.playerturn = presentPlayer;
+            sc.playerturn = presentPlayer;
             Debug.Log("Player playing: " + presentPlayer);
             yield break;
         }
@@ -394,7 +392,7 @@ public class GameManager : MonoBehaviour
         {
             presentPlayer++;
             presentPlayer %= players;
-            sc1.playerturn = presentPlayer;
+            sc.playerturn = presentPlayer;
         } while (Players[presentPlayer].GetComponent<NewBehaviourScript>().isBankrupt);
         canvas.GetComponent<ButtonFollowCamera>().playerturn = presentPlayer;
         Debug.Log("Player playing: " + presentPlayer);
@@ -843,7 +841,7 @@ public class GameManager : MonoBehaviour
         Site new_site = spawnedSpaces[script.current_position].GetComponent<Site>();
         int current_position = script.current_position;
 
-        ButtonFollowCamera sc1 = canvas.GetComponent<ButtonFollowCamera>();
+        ButtonFollowCamera sc = canvas.GetComponent<ButtonFollowCamera>();
         // Sets up the same skipped-turn pass as in ExecutePlayerMovement. A skip set here moves
         // the turn and leaves PerformAction without acting.
         if (script.skipped_moves > 0)
@@ -855,9 +853,9 @@ public class GameManager : MonoBehaviour
             {
                 presentPlayer++;
                 presentPlayer %= players;
-                sc1.playerturn = presentPlayer;
+                sc.playerturn = presentPlayer;
             } while (Players[presentPlayer].GetComponent<NewBehaviourScript>().isBankrupt);
-            sc1.playerturn = presentPlayer;
+            sc.playerturn = presentPlayer;
             Debug.Log("Player playing: " + presentPlayer);
             yield break;
         }
@@ -1262,7 +1260,6 @@ public class GameManager : MonoBehaviour
                 ownerScript.networth+= s2.updated_rent; 
                 playerScript.balance -= s2.updated_rent;
                 playerScript.networth-=s2.updated_rent;
-                Site site = spawnedSpaces[playerScript.current_position].GetComponent<Site>();
                 playerScript.viloation = 0;
                 // A new subscription lasts two passes of the space. Add throws if the key exists,
                 // and code 2 is only returned when it does not.
