@@ -438,10 +438,10 @@ public class GameManager : MonoBehaviour
                     {
                         if (i < this.AssetTable.transform.childCount)
                         {
-                            GameObject opc = this.AssetTable.transform.GetChild(i).gameObject;
-                            opc.SetActive(true);
-                            TMPro.TextMeshProUGUI siteName = opc.transform.GetChild(0).GetComponent<TMPro.TextMeshProUGUI>();
-                            TMPro.TextMeshProUGUI siteMort = opc.transform.GetChild(1).GetComponent<TMPro.TextMeshProUGUI>();
+                            GameObject entry = this.AssetTable.transform.GetChild(i).gameObject;
+                            entry.SetActive(true);
+                            TMPro.TextMeshProUGUI siteName = entry.transform.GetChild(0).GetComponent<TMPro.TextMeshProUGUI>();
+                            TMPro.TextMeshProUGUI siteMort = entry.transform.GetChild(1).GetComponent<TMPro.TextMeshProUGUI>();
 
                             siteName.text = site.name;
                             siteMort.text = site.mortagage + "";
@@ -478,11 +478,11 @@ public class GameManager : MonoBehaviour
                     {
                         if (i < this.SubsTable.transform.childCount)
                         {
-                            GameObject opc = this.SubsTable.transform.GetChild(i).gameObject;
-                            opc.SetActive(true);
-                            TMPro.TextMeshProUGUI siteName = opc.transform.GetChild(0).GetComponent<TMPro.TextMeshProUGUI>();
-                            TMPro.TextMeshProUGUI siteMort = opc.transform.GetChild(1).GetComponent<TMPro.TextMeshProUGUI>();
-                            TMPro.TextMeshProUGUI siteDuration = opc.transform.GetChild(2).GetComponent<TMPro.TextMeshProUGUI>();
+                            GameObject entry = this.SubsTable.transform.GetChild(i).gameObject;
+                            entry.SetActive(true);
+                            TMPro.TextMeshProUGUI siteName = entry.transform.GetChild(0).GetComponent<TMPro.TextMeshProUGUI>();
+                            TMPro.TextMeshProUGUI siteMort = entry.transform.GetChild(1).GetComponent<TMPro.TextMeshProUGUI>();
+                            TMPro.TextMeshProUGUI siteDuration = entry.transform.GetChild(2).GetComponent<TMPro.TextMeshProUGUI>();
 
                             siteName.text = site.name;
                             // This column shows the subscriber's name, and the next column shows
