@@ -795,31 +795,31 @@ public class GameManager : MonoBehaviour
         buyButton.onClick.RemoveAllListeners();
         sellButton.onClick.RemoveAllListeners();
         NewBehaviourScript playerScript = Players[presentPlayer].GetComponent<NewBehaviourScript>();
-        Site s2 = spawnedSpaces[playerScript.current_position].GetComponent<Site>();
+        Site site = spawnedSpaces[playerScript.current_position].GetComponent<Site>();
         // Additional Buy logic
-        playerScript.balance -= s2.base_price;
+        playerScript.balance -= site.base_price;
         if (i == 0)
         {
-            if (s2 != null)
+            if (site != null)
             {
-                playerScript.owned_list[s2] = 1; 
-                s2.owner = presentPlayer; 
+                playerScript.owned_list[site] = 1; 
+                site.owner = presentPlayer; 
             }
         }
 
         else if (i == 1)
         {
             //Upgrade stuff
-            playerScript.balance -= s2.upgrade_cost;
-            s2.no_of_upgrades += 1;
-            s2.updated_rent *= s2.rent_increment;
-            s2.fine *= s2.rent_increment;
+            playerScript.balance -= site.upgrade_cost;
+            site.no_of_upgrades += 1;
+            site.updated_rent *= site.rent_increment;
+            site.fine *= site.rent_increment;
         }
         else if (i == 2)
         {
-            NewBehaviourScript ownerScript = Players[s2.owner].GetComponent<NewBehaviourScript>();
-            ownerScript.balance += s2.updated_rent;
-            playerScript.balance -= s2.updated_rent;
+            NewBehaviourScript ownerScript = Players[site.owner].GetComponent<NewBehaviourScript>();
+            ownerScript.balance += site.updated_rent;
+            playerScript.balance -= site.updated_rent;
         }
         Debug.Log("BuyButton pressed");
     }
@@ -1078,24 +1078,24 @@ public class GameManager : MonoBehaviour
         FlipImageOnTap imageComponent = display_Card.GetComponent<FlipImageOnTap>();
         TMPro.TextMeshProUGUI buttonTextLeft = buyButton.GetComponentInChildren<TMPro.TextMeshProUGUI>();
         TMPro.TextMeshProUGUI buttonTextRight = sellButton.GetComponentInChildren<TMPro.TextMeshProUGUI>();
-        Site s2 = spawnedSpaces[playerScript.current_position].GetComponent<Site>();
+        Site site = spawnedSpaces[playerScript.current_position].GetComponent<Site>();
         sellbutt_object.SetActive(true);
         buybutt_object.SetActive(true);
         imageComponent.front = spritePairs[playerScript.current_position].sprite1;
         imageComponent.back = spritePairs[playerScript.current_position].sprite2;
         imageComponent.image.sprite = imageComponent.front;
-        if (s2.site_type == 0)
+        if (site.site_type == 0)
         {
 
             display_Card.SetActive(true);
             // owner −1 means unowned. Any other value is an index into Players.
-            if (s2.owner == -1)
+            if (site.owner == -1)
             {
                 buttonTextLeft.text = "Buy";
                 buttonTextRight.text = "Pass";
                 return 0;
             }
-            else if (s2.owner == presentPlayer)
+            else if (site.owner == presentPlayer)
             {
                 buttonTextLeft.text = "Upgrade";
                 buttonTextRight.text = "Pass";
@@ -1122,19 +1122,19 @@ public class GameManager : MonoBehaviour
 
         }
 
-        else if (s2.site_type == 1)
+        else if (site.site_type == 1)
         {   
             buttonTextLeft.text = "Collect";
             sellbutt_object.SetActive(false);
             return 4;
         }
-        else if (s2.site_type == 2)
+        else if (site.site_type == 2)
         {
             buttonTextLeft.text = "Pay Fine";
             buttonTextRight.text = "Stay in Jail";
             return 5;
         }
-        else if (s2.site_type == 3)
+        else if (site.site_type == 3)
         {
             imageComponent.front = chanceCards[0].sprite1;
             imageComponent.back = spritePairs[playerScript.current_position].sprite2;
@@ -1145,7 +1145,7 @@ public class GameManager : MonoBehaviour
             sellbutt_object.SetActive(false);
             return 6;
         }
-        else if (s2.site_type == 4)
+        else if (site.site_type == 4)
         {
             imageComponent.front = communitiyCards[0].sprite1;
             imageComponent.image.sprite = imageComponent.front;
@@ -1155,28 +1155,28 @@ public class GameManager : MonoBehaviour
             sellbutt_object.SetActive(false);
             return 7;
         }
-        else if (s2.site_type == 5)
+        else if (site.site_type == 5)
         {
             buttonTextLeft.text = "Renew";
             sellbutt_object.SetActive(false);
             MessageBox.GetComponent<TextFader>().DisplayMessage("Renew Software Subcriptions!");
             return 8;
         }
-        else if (s2.site_type == 6)
+        else if (site.site_type == 6)
         {
             buttonTextLeft.text = "License Audit";
             sellbutt_object.SetActive(false);
             MessageBox.GetComponent<TextFader>().DisplayMessage("Audit Alert! Collect 100 from each player for license violations!");
             return 9;
         }
-        else if (s2.site_type == 7)
+        else if (site.site_type == 7)
         {
            buttonTextLeft.text = "Debug Code";
            MessageBox.GetComponent<TextFader>().DisplayMessage(" Resolve coding issues and Pay Charges");
            sellbutt_object.SetActive(false);
            return 10;
         }
-        else if (s2.site_type == 8)
+        else if (site.site_type == 8)
         {
 
             buttonTextLeft.text = "Pay Fine";
@@ -1184,7 +1184,7 @@ public class GameManager : MonoBehaviour
             sellbutt_object.SetActive(false);
             return 11;
         }
-        else if (s2.site_type == 9)
+        else if (site.site_type == 9)
         {
             buttonTextLeft.text = "Check Compliance";
             MessageBox.GetComponent<TextFader>().DisplayMessage("You've been fined for software non-compliance! Pay up!");
@@ -1221,45 +1221,45 @@ public class GameManager : MonoBehaviour
         buyButton.onClick.RemoveAllListeners();
         sellButton.onClick.RemoveAllListeners();
         NewBehaviourScript playerScript = Players[presentPlayer].GetComponent<NewBehaviourScript>();
-        Site s2 = spawnedSpaces[playerScript.current_position].GetComponent<Site>();
+        Site site = spawnedSpaces[playerScript.current_position].GetComponent<Site>();
         
         if (i == 0)
         {
             // Additional Buy logic
-            playerScript.balance -= s2.base_price;
-            playerScript.owned_list[s2] = 1; 
-            s2.owner = presentPlayer; 
+            playerScript.balance -= site.base_price;
+            playerScript.owned_list[site] = 1; 
+            site.owner = presentPlayer; 
             
             // networth drops only by base_price − mortgage, because the site is still worth its
             // mortgage. For example, a 9500 site with a 4750 mortgage lowers networth by 4750.
-            playerScript.networth-=(s2.base_price-s2.mortagage);
+            playerScript.networth-=(site.base_price-site.mortagage);
             Debug.Log("BuyButton pressed");
-            Debug.Log("Owner: "+s2.owner);
+            Debug.Log("Owner: "+site.owner);
             Debug.Log("Present Player"+presentPlayer);
         }
 
         else if (i == 1)
         {
             //Upgrade stuff
-            playerScript.balance -= s2.upgrade_cost;
-            playerScript.networth-=(s2.upgrade_cost);
-            s2.no_of_upgrades += 1;
+            playerScript.balance -= site.upgrade_cost;
+            playerScript.networth-=(site.upgrade_cost);
+            site.no_of_upgrades += 1;
             // The rent increment is applied twice in one upgrade. For example, 2850 × 1.87 × 1.87
             // gives about 9966.
-            s2.updated_rent = s2.updated_rent*s2.rent_increment;
-            s2.updated_rent *= s2.rent_increment;
+            site.updated_rent = site.updated_rent*site.rent_increment;
+            site.updated_rent *= site.rent_increment;
         }
         else if (i == 2)
         {
-            NewBehaviourScript ownerScript = Players[s2.owner].GetComponent<NewBehaviourScript>();
+            NewBehaviourScript ownerScript = Players[site.owner].GetComponent<NewBehaviourScript>();
             // A renewal exemption covers one subscription charge and is then used up, and no
             // subscription entry is added.
             if(playerScript.renwal_exempt == 0)
             {
-                ownerScript.balance += s2.updated_rent; 
-                ownerScript.networth+= s2.updated_rent; 
-                playerScript.balance -= s2.updated_rent;
-                playerScript.networth-=s2.updated_rent;
+                ownerScript.balance += site.updated_rent; 
+                ownerScript.networth+= site.updated_rent; 
+                playerScript.balance -= site.updated_rent;
+                playerScript.networth-=site.updated_rent;
                 playerScript.viloation = 0;
                 // A new subscription lasts two passes of the space. Add throws if the key exists,
                 // and code 2 is only returned when it does not.
@@ -1280,8 +1280,8 @@ public class GameManager : MonoBehaviour
             {
                 playerScript.subscribed_list.Add(playerScript.current_position, 2);
             }
-            playerScript.balance-=s2.updated_rent;
-            playerScript.networth-=s2.updated_rent;
+            playerScript.balance-=site.updated_rent;
+            playerScript.networth-=site.updated_rent;
         }
         else if (i == 4)
         {
@@ -1388,7 +1388,7 @@ public class GameManager : MonoBehaviour
         buyButton.onClick.RemoveAllListeners();
         sellButton.onClick.RemoveAllListeners();
         NewBehaviourScript playerScript = Players[presentPlayer].GetComponent<NewBehaviourScript>();
-        Site s2 = spawnedSpaces[playerScript.current_position].GetComponent<Site>();
+        Site site = spawnedSpaces[playerScript.current_position].GetComponent<Site>();
         
     
         // Additional Sell logic
@@ -1397,12 +1397,12 @@ public class GameManager : MonoBehaviour
             Debug.Log("Triggeered");
             // The fine goes to the owner, and each fine adds one violation towards the compliance
             // check.
-            NewBehaviourScript ownerScript = Players[s2.owner].GetComponent<NewBehaviourScript>();
-            ownerScript.balance += s2.fine; 
-            ownerScript.networth+= s2.fine; 
-            playerScript.balance -= s2.fine;
-            playerScript.networth-=s2.fine;
-            Debug.Log("Fine " + s2.fine);
+            NewBehaviourScript ownerScript = Players[site.owner].GetComponent<NewBehaviourScript>();
+            ownerScript.balance += site.fine; 
+            ownerScript.networth+= site.fine; 
+            playerScript.balance -= site.fine;
+            playerScript.networth-=site.fine;
+            Debug.Log("Fine " + site.fine);
             playerScript.viloation+=1;
 
         }
