@@ -789,7 +789,7 @@ public class GameManager : MonoBehaviour
     /// <summary>
     /// Older buy handler. PerformAction binds OnNewBuyButtonClick instead.
     /// </summary>
-    void OnBuyButtonClick(int i,ref bool isClicked)
+    void OnBuyButtonClick(int code,ref bool isClicked)
     {
         isClicked = true;
         buyButton.onClick.RemoveAllListeners();
@@ -798,7 +798,7 @@ public class GameManager : MonoBehaviour
         Site site = spawnedSpaces[playerScript.current_position].GetComponent<Site>();
         // Additional Buy logic
         playerScript.balance -= site.base_price;
-        if (i == 0)
+        if (code == 0)
         {
             if (site != null)
             {
@@ -807,7 +807,7 @@ public class GameManager : MonoBehaviour
             }
         }
 
-        else if (i == 1)
+        else if (code == 1)
         {
             //Upgrade stuff
             playerScript.balance -= site.upgrade_cost;
@@ -815,7 +815,7 @@ public class GameManager : MonoBehaviour
             site.updated_rent *= site.rent_increment;
             site.fine *= site.rent_increment;
         }
-        else if (i == 2)
+        else if (code == 2)
         {
             NewBehaviourScript ownerScript = Players[site.owner].GetComponent<NewBehaviourScript>();
             ownerScript.balance += site.updated_rent;
@@ -1215,7 +1215,7 @@ public class GameManager : MonoBehaviour
     /// Applies the left-button choice for the code from EditButton. After each choice, bankruptcy
     /// is checked against networth.
     /// </summary>
-    public void OnNewBuyButtonClick(int i,ref bool isClicked)
+    public void OnNewBuyButtonClick(int code,ref bool isClicked)
     {
         isClicked = true;
         buyButton.onClick.RemoveAllListeners();
@@ -1223,7 +1223,7 @@ public class GameManager : MonoBehaviour
         NewBehaviourScript playerScript = Players[presentPlayer].GetComponent<NewBehaviourScript>();
         Site site = spawnedSpaces[playerScript.current_position].GetComponent<Site>();
         
-        if (i == 0)
+        if (code == 0)
         {
             // Additional Buy logic
             playerScript.balance -= site.base_price;
@@ -1238,7 +1238,7 @@ public class GameManager : MonoBehaviour
             Debug.Log("Present Player"+presentPlayer);
         }
 
-        else if (i == 1)
+        else if (code == 1)
         {
             //Upgrade stuff
             playerScript.balance -= site.upgrade_cost;
@@ -1249,7 +1249,7 @@ public class GameManager : MonoBehaviour
             site.updated_rent = site.updated_rent*site.rent_increment;
             site.updated_rent *= site.rent_increment;
         }
-        else if (i == 2)
+        else if (code == 2)
         {
             NewBehaviourScript ownerScript = Players[site.owner].GetComponent<NewBehaviourScript>();
             // A renewal exemption covers one subscription charge and is then used up, and no
@@ -1268,7 +1268,7 @@ public class GameManager : MonoBehaviour
             else { playerScript.renwal_exempt = 0; MessageBox.GetComponent<TextFader>().DisplayMessage("You are exempted");}
         }
 
-        else if (i == 3)
+        else if (code == 3)
         {
             if (playerScript.subscribed_list.ContainsKey(playerScript.current_position))
             {
@@ -1283,20 +1283,20 @@ public class GameManager : MonoBehaviour
             playerScript.balance-=site.updated_rent;
             playerScript.networth-=site.updated_rent;
         }
-        else if (i == 4)
+        else if (code == 4)
         {
             playerScript.balance += 2000;
             playerScript.networth+= 2000;
             Debug.Log("start point" );
             
         }
-        else if (i == 5)
+        else if (code == 5)
         {
             playerScript.balance -= 500;
             playerScript.networth-=500;
         }
         
-        else if (i == 8)
+        else if (code == 8)
         {
             float sum = 0;
             // The entries are copied first, because changing values while enumerating the
@@ -1312,7 +1312,7 @@ public class GameManager : MonoBehaviour
 
         }
         
-        else if (i == 9)
+        else if (code == 9)
         {
             int finee = 500;
             int addToBalance = 0;
@@ -1332,17 +1332,17 @@ public class GameManager : MonoBehaviour
             
 
         }
-        else if (i == 10)
+        else if (code == 10)
         {
             playerScript.balance -= 1000;
             playerScript.networth-=1000;
         }
-        else if (i == 11)
+        else if (code == 11)
         {
             playerScript.balance-= 500;
             playerScript.networth-=500;
         }
-        else if (i == 12)
+        else if (code == 12)
         {   
             // The compliance fine applies only after three or more fines on unsubscribed sites.
             // Protection cancels the fine once but leaves the violation count as it is.
@@ -1381,10 +1381,10 @@ public class GameManager : MonoBehaviour
     /// Handles the right-button choice. Only codes 2 (take the fine) and 5 (stay in jail) do
     /// anything here, and every other code just closes the choice.
     /// </summary>
-    public void OnNewSellButtonClick(int i,ref bool isClicked)
+    public void OnNewSellButtonClick(int code,ref bool isClicked)
     {
         isClicked = true;
-        Debug.Log("Sell button clicked "+ i);
+        Debug.Log("Sell button clicked "+ code);
         buyButton.onClick.RemoveAllListeners();
         sellButton.onClick.RemoveAllListeners();
         NewBehaviourScript playerScript = Players[presentPlayer].GetComponent<NewBehaviourScript>();
@@ -1392,7 +1392,7 @@ public class GameManager : MonoBehaviour
         
     
         // Additional Sell logic
-        if (i == 2)
+        if (code == 2)
         {
             Debug.Log("Triggeered");
             // The fine goes to the owner, and each fine adds one violation towards the compliance
@@ -1406,7 +1406,7 @@ public class GameManager : MonoBehaviour
             playerScript.viloation+=1;
 
         }
-        else if (i == 5)
+        else if (code == 5)
         {
             // Staying in jail sets three skipped turns, and each is used up at the start of one
             // later turn.
