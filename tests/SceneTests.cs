@@ -8,9 +8,9 @@ using Xunit;
 using Random = UnityEngine.Random;
 
 /// <summary>
-/// One short test a job, through the scenes as the program builds them.
+/// One short test for each thing the game does, through the scenes as the program builds them.
 /// </summary>
-public class JobTests
+public class SceneTests
 {
     [Fact]
     public void PlayLoadsTheCountScreenAndMenuGoesBack()
